@@ -1,0 +1,85 @@
+using System;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Linq;
+using System.Numerics;
+using Windows.ApplicationModel.Resources;
+using Windows.UI.Xaml.Controls;
+using SydaBex.Annotations;
+using LANRITRA;
+using LANRITRA.Model;
+using EvroTec;
+// The Blank Page item template is documented at https://go.microsoft.com/fwlink/?LinkId=234238
+
+namespace SydaBex.Page
+{
+    /// <summary>
+    /// Une page vide peut être utilisée seule ou constituer une page de destination au sein d'un frame.
+    /// </summary>
+    public sealed partial class MonsterPage : Windows.UI.Xaml.Controls.Page, INotifyPropertyChanged
+    {
+        public ObservableCollection<Monster> Monsters { get; set; }
+        
+        public ObservableCollection<string> MonsterSugest { get; set; }
+        private string _searchMonster;
+        public string SearchMonster
+        {
+            get => _searchMonster;
+            set
+            {
+                _searchMonster = value;
+                // Only monsters whose name equals the typed text, ignoring case, are kept, while
+                // the suggestions match on any part of the name. Empty text puts back the shared
+                // Data.Monsters collection itself, not a copy.
+                Monsters = (value != string.Empty)
+                    ? new ObservableCollection<Monster>(Data.Monsters.Where(
+                        p=>p.Name.ToLower() == value.ToLower()))
+                    : Data.Monsters;
+                // Monsters raises no change of its own, so the grid only sees the new list through
+                // this call.
+                OnPropertyChanged(nameof(Monsters));
+            }
+        }
+
+        #region Constructeur
+        public MonsterPage()
+        {
+            Monsters = Data.Monsters;
+            MonsterSugest = new ObservableCollection<string>();
+            this.InitializeComponent();
+            this.DataContext = this;
+        }
+
+        #endregion
+
+        #region Pour la methode PropertyChanged
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        [NotifyPropertyChangedInvocator]
+        private void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
+        {
+            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+        #endregion
+        #region Pour la barre de recherche de l'objet
+        private void AutoSuggestBox_OnTextChanged(AutoSuggestBox sender, AutoSuggestBoxTextChangedEventArgs args)
+        {
+            // Suggestions are rebuilt from every monster each time the text changes, matching the
+            // search text anywhere in the name.
+            MonsterSugest = new ObservableCollection<string>(Data.Monsters.Where(
+                p => p.Name.ToLower().Contains(SearchMonster.ToLower())).Select(
+                p => p.Name).ToList());
+            OnPropertyChanged(nameof(MonsterSugest));
+        }
+
+        #endregion
+
+        private void PlayerGridView_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            // SelectedItem is null when nothing is selected, and that null goes to ShowMonsterPage
+            // as is.
+            Monster o = ((GridView) sender).SelectedItem as Monster;
+            Frame.Navigate(typeof(ShowMonsterPage), o);
+        }
+    }
+}
