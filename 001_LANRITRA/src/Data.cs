@@ -8,7 +8,6 @@ using LANRITRA.Model;
 using LANRITRA.Model.HistoryFolder;
 using System.Xml.Linq;
 using Windows.ApplicationModel;
-using Windows.Storage.Streams;
 using Windows.Foundation;
 using Windows.Storage;
 
@@ -125,9 +124,11 @@ namespace LANRITRA
                 ObservableCollection<Model.Object> Equipements = new ObservableCollection<Model.Object>();
                 foreach (TypeObject type in Enum.GetValues(typeof(TypeObject)))
                     {
-                        // This picks one object of each TypeObject. A type with a single object
-                        // gives Next(0), which returns 0.
-                        Equipements.Add(Objects.Where(p => p.TypeObject == type).ElementAt(Data.RandomNumberOnlyVal(Objects.Where(p => p.TypeObject == type).Count()-1)));
+                        // This picks one object of each TypeObject and equips a copy of it, so
+                        // that a drop in InventoryPage changes this player's item and not the
+                        // catalogue. A type with a single object gives Next(0), which returns 0.
+                        Model.Object picked = Objects.Where(p => p.TypeObject == type).ElementAt(Data.RandomNumberOnlyVal(Objects.Where(p => p.TypeObject == type).Count()-1));
+                        Equipements.Add(new Model.Object(picked.ID, picked.HPRestoreValue, picked.Name, picked.AttackStrenghtBoost, picked.DefenseBoost, picked.Skin, picked.TypeObject));
                     }
                     Players.Add(new Player(int.Parse(player.Element("id").Value), player.Element("first_name").Value, player.Element("last_name").Value, gender, player.Element("email").Value, player.Element("ip_address").Value, "", Boolean.Parse(player.Element("online").Value), Equipements, Cells[Data.RandomNumberOnlyVal(Cells.Count-1)]));
                     // Reading stops after the record whose id equals IdMoi (500 to 1099). If no

@@ -6,8 +6,8 @@ namespace EvroTec.Extension
     {
         public static TypeObject ToTypeObject(this string value)
         {
-            // A null or unknown value falls back to Normal.
-            return System.Enum.TryParse(value, out TypeObject val) ? val : TypeObject.Normal;
+            // A null or unknown value falls back to the enum's default value, Arm.
+            return System.Enum.TryParse(value, out TypeObject val) ? val : default(TypeObject);
         }
 
     }

@@ -1,0 +1,8 @@
+namespace LANRITRA.Model
+{
+    public enum Gender
+    {
+        Male,
+        Female
+    }
+}

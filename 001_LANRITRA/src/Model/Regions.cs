@@ -1,0 +1,10 @@
+namespace LANRITRA.Model
+{
+    public enum Regions
+    {
+        Plaine,
+        Forest,
+        Desert,
+        Snow
+    }
+}
