@@ -205,9 +205,9 @@ namespace SydaBex.Page
             
             TexturesRegions = new Dictionary<Regions, ICanvasImage>();
             TexturesRegions.Add(Regions.Desert, await CanvasBitmap.LoadAsync(Canvas, "Assets/img/Texture/desert.png"));
-            TexturesRegions.Add(Regions.Forests, await CanvasBitmap.LoadAsync(Canvas, "Assets/img/Texture/forest.png"));
+            TexturesRegions.Add(Regions.Forest, await CanvasBitmap.LoadAsync(Canvas, "Assets/img/Texture/forest.png"));
             TexturesRegions.Add(Regions.Snow, await CanvasBitmap.LoadAsync(Canvas, "Assets/img/Texture/snow.png"));
-            TexturesRegions.Add(Regions.Plains, await CanvasBitmap.LoadAsync(Canvas, "Assets/img/Texture/plaine.png"));
+            TexturesRegions.Add(Regions.Plaine, await CanvasBitmap.LoadAsync(Canvas, "Assets/img/Texture/plaine.png"));
             
             MeTexture = await CanvasBitmap.LoadAsync(Canvas, "Assets/img/Texture/moi.png");
 

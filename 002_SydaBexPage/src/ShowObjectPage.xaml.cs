@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Navigation;
 using LANRITRA;
-using LANRITRA.Annotations;
+using SydaBex.Annotations;
 using LANRITRA.Model;
 using SydaBex.Page.ContentDialogPage;
 using Object = LANRITRA.Model.Object;

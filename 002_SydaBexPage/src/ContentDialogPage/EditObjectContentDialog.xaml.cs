@@ -11,14 +11,12 @@ namespace SydaBex.Page.ContentDialogPage
         public EditObjectContentDialog()
         {
             this.InitializeComponent();
-            // Items can only be added once InitializeComponent has created Sexe. This order is the
-            // order shown in the list.
-            this.Sexe.Items.Add(TypeObject.Armure);
-            this.Sexe.Items.Add(TypeObject.Amulette_Anneaux);
-            this.Sexe.Items.Add(TypeObject.Arme);
-            this.Sexe.Items.Add(TypeObject.Parchemin);
-            this.Sexe.Items.Add(TypeObject.Sort);
-            this.Sexe.Items.Add(TypeObject.Potion);
+            // Items can only be added once InitializeComponent has created Sexe. TypeObject's
+            // declaration order is the order shown in the list.
+            foreach (TypeObject type in System.Enum.GetValues(typeof(TypeObject)))
+            {
+                this.Sexe.Items.Add(type);
+            }
 
             // Only the panel binds to this dialog, so its Obj bindings follow whichever object is
             // assigned.
