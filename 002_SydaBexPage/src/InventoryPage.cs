@@ -132,6 +132,7 @@ namespace SydaBex.Page
                 OnPropertyChanged(nameof(Cap));
                 OnPropertyChanged(nameof(Ring));
                 OnPropertyChanged(nameof(Hat));
+                OnPropertyChanged(nameof(Boot));
                 OnPropertyChanged(nameof(Arm));
             }
         }
