@@ -36,7 +36,11 @@ namespace Tests
             var connections = Data.Historic.OfType<HistoryConnection>().Select(c => c.Date).ToList();
             Assert.True(connections.Count >= 500);
             Assert.Equal(connections.OrderBy(d => d), connections);
-            Assert.True(Data.Historic.OfType<HistoryFight>().Count() >= 500);
+            var fights = Data.Historic.OfType<HistoryFight>().ToList();
+            Assert.True(fights.Count >= 500);
+            // Any element can be picked, the last player and the last monster included.
+            Assert.All(Data.Players, p => Assert.Contains(fights, f => f.Player == p));
+            Assert.All(Data.Monsters, m => Assert.Contains(fights, f => f.Monster == m));
         }
     }
 }

@@ -126,11 +126,11 @@ namespace LANRITRA
                     {
                         // This picks one object of each TypeObject and equips a copy of it, so
                         // that a drop in InventoryPage changes this player's item and not the
-                        // catalogue. A type with a single object gives Next(0), which returns 0.
-                        Model.Object picked = Objects.Where(p => p.TypeObject == type).ElementAt(Data.RandomNumberOnlyVal(Objects.Where(p => p.TypeObject == type).Count()-1));
+                        // catalogue.
+                        Model.Object picked = Objects.Where(p => p.TypeObject == type).ElementAt(Data.RandomNumberOnlyVal(Objects.Where(p => p.TypeObject == type).Count()));
                         Equipements.Add(new Model.Object(picked.ID, picked.HPRestoreValue, picked.Name, picked.AttackStrenghtBoost, picked.DefenseBoost, picked.Skin, picked.TypeObject));
                     }
-                    Players.Add(new Player(int.Parse(player.Element("id").Value), player.Element("first_name").Value, player.Element("last_name").Value, gender, player.Element("email").Value, player.Element("ip_address").Value, "", Boolean.Parse(player.Element("online").Value), Equipements, Cells[Data.RandomNumberOnlyVal(Cells.Count-1)]));
+                    Players.Add(new Player(int.Parse(player.Element("id").Value), player.Element("first_name").Value, player.Element("last_name").Value, gender, player.Element("email").Value, player.Element("ip_address").Value, "", Boolean.Parse(player.Element("online").Value), Equipements, Cells[Data.RandomNumberOnlyVal(Cells.Count)]));
                     // Reading stops after the record whose id equals IdMoi (500 to 1099). If no
                     // record matches, every record is loaded.
                     if (int.Parse(player.Element("id").Value) == IdMoi)
@@ -148,7 +148,7 @@ namespace LANRITRA
             for (int i = 0; i < Data.RandomNumber(500, 1500); i++)
             {
                 DateTime test = RandomDate();
-                Historic.Add(new HistoryConnection(test, test.AddHours(new Random().Next(10)).AddMinutes(new Random().Next(60)), Players.ElementAt(new Random().Next(Players.Count - 1))));
+                Historic.Add(new HistoryConnection(test, test.AddHours(new Random().Next(10)).AddMinutes(new Random().Next(60)), Players.ElementAt(new Random().Next(Players.Count))));
             }
             // The connections are sorted by date and the collection is rebuilt. The fights added
             // below are appended afterwards and are not sorted.
@@ -202,7 +202,7 @@ namespace LANRITRA
             // one.
             lock (Historic)
             {
-                Historic.Add(new HistoryConnection(dates, dates.AddHours(RandomNumberOnlyVal(2)).AddMinutes(RandomNumberOnlyVal(2)), Players.ElementAt(RandomNumberOnlyVal(Players.Count - 1))));
+                Historic.Add(new HistoryConnection(dates, dates.AddHours(RandomNumberOnlyVal(2)).AddMinutes(RandomNumberOnlyVal(2)), Players.ElementAt(RandomNumberOnlyVal(Players.Count))));
             }
         }
 
@@ -226,7 +226,7 @@ namespace LANRITRA
             {
                 // X and Y come from two independent random cells, so the point can mix coordinates
                 // of different cells. Each coordinate stays within -19..19.
-                Historic.Add(new HistoryFight(dates, Monsters[RandomNumberOnlyVal(Monsters.Count - 1)], Players.ElementAt(RandomNumberOnlyVal(Players.Count - 1)), RandomToBool(80), new Point(Cells.ElementAt(RandomNumberOnlyVal(Cells.Count - 1)).X, Cells.ElementAt(RandomNumberOnlyVal(Cells.Count - 1)).Y)));
+                Historic.Add(new HistoryFight(dates, Monsters[RandomNumberOnlyVal(Monsters.Count)], Players.ElementAt(RandomNumberOnlyVal(Players.Count)), RandomToBool(80), new Point(Cells.ElementAt(RandomNumberOnlyVal(Cells.Count)).X, Cells.ElementAt(RandomNumberOnlyVal(Cells.Count)).Y)));
             }
         }
         /// <summary>

@@ -153,7 +153,7 @@ namespace SydaBex.Page
                     else
                     {
                         Data.AddFight();
-                        p.CurrentCell = Data.Cells[Data.RandomNumberOnlyVal(Data.Cells.Count - 1)];
+                        p.CurrentCell = Data.Cells[Data.RandomNumberOnlyVal(Data.Cells.Count)];
                     }
                 }
                 
