@@ -178,6 +178,15 @@ namespace SydaBex.Page
         private double _progress = 0;
 
         /// <summary>
+        /// The frame builds a new page on each visit, so the timer is released when the user
+        /// leaves and stops changing the data.
+        /// </summary>
+        protected override void OnNavigatedFrom(Windows.UI.Xaml.Navigation.NavigationEventArgs e)
+        {
+            _theTimer?.Dispose();
+        }
+
+        /// <summary>
         /// In the XAML, the connect-today panel also uses this handler, so both gauges open
         /// PlayerPage.
         /// </summary>

@@ -26,7 +26,6 @@ namespace SydaBex.Page
         {
             get
             {
-                OnPropertyChanged();
                 return CurrentPlayer?.Inventory.FirstOrDefault(p => p.TypeObject == TypeObject.Hat)?.Skin;
             }
         }
@@ -35,7 +34,6 @@ namespace SydaBex.Page
         {
             get
             {
-                OnPropertyChanged();
                 return CurrentPlayer?.Inventory.FirstOrDefault(p => p.TypeObject == TypeObject.Cap)?.Skin;
             }
         }
@@ -44,7 +42,6 @@ namespace SydaBex.Page
         {
             get
             {
-                OnPropertyChanged();
                 return CurrentPlayer?.Inventory.FirstOrDefault(p => p.TypeObject == TypeObject.Ring)?.Skin;
             }
         }
@@ -53,7 +50,6 @@ namespace SydaBex.Page
         {
             get
             {
-                OnPropertyChanged();
                 return CurrentPlayer?.Inventory.FirstOrDefault(p => p.TypeObject == TypeObject.Boot)?.Skin;
             }
         }
@@ -62,7 +58,6 @@ namespace SydaBex.Page
         {
             get
             {
-                OnPropertyChanged();
                 return CurrentPlayer?.Inventory.FirstOrDefault(p => p.TypeObject == TypeObject.Amulet)?.Skin;
             }
         }
@@ -71,7 +66,6 @@ namespace SydaBex.Page
         {
             get
             {
-                OnPropertyChanged();
                 return CurrentPlayer?.Inventory.FirstOrDefault(p => p.TypeObject == TypeObject.Belt)?.Skin;
             }
         }
@@ -80,7 +74,6 @@ namespace SydaBex.Page
         {
             get
             {
-                OnPropertyChanged();
                 return CurrentPlayer?.Inventory.FirstOrDefault(p => p.TypeObject == TypeObject.Arm)?.Skin;
             }
         }
@@ -154,9 +147,14 @@ namespace SydaBex.Page
 
         private void ListViewBase_OnDragItemsCompleted(ListViewBase sender, DragItemsCompletedEventArgs args)
         {
-            // Requires the player to already hold an item of the dragged type; its fields are
-            // overwritten in place, so the catalog object itself never enters the inventory.
+            // The player's item of the dragged type, added first when that slot is empty, has its
+            // fields overwritten in place, so the catalog object itself never enters the inventory.
             var item = CurrentPlayer.Inventory.FirstOrDefault(p => p.TypeObject == CurrentObjectDrag.TypeObject);
+            if (item == null)
+            {
+                item = new Object(CurrentObjectDrag.ID, CurrentObjectDrag.HPRestoreValue, CurrentObjectDrag.Name, CurrentObjectDrag.AttackStrenghtBoost, CurrentObjectDrag.DefenseBoost, CurrentObjectDrag.Skin, CurrentObjectDrag.TypeObject);
+                CurrentPlayer.Inventory.Add(item);
+            }
 
             item.Name = CurrentObjectDrag.Name;
             item.Skin = CurrentObjectDrag.Skin;
@@ -220,9 +218,9 @@ namespace SydaBex.Page
             ObjectSugest = new ObservableCollection<string>(
                 Data.Objects.Where(p => p.Name.ToLower().Contains(SearchObject.ToLower())).Select(p => p.Name)
                     .ToList());
-            // An empty search restores the catalog collection itself. The grid filter compares
-            // with case, so "ri" does not match "Ring" here.
-            AllObjects = SearchObject == string.Empty ? Data.Objects : new ObservableCollection<Object>(Data.Objects.Where(p => p.Name.Contains(SearchObject)));
+            // An empty search restores the catalog collection itself. The grid filter ignores case
+            // too, so it keeps what the suggestions list.
+            AllObjects = SearchObject == string.Empty ? Data.Objects : new ObservableCollection<Object>(Data.Objects.Where(p => p.Name.ToLower().Contains(SearchObject.ToLower())));
             OnPropertyChanged(nameof(AllObjects));
             OnPropertyChanged(nameof(ObjectSugest));
 

@@ -24,6 +24,15 @@ namespace SydaBex.Page
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The frame builds a new page on each visit, so the timer is released when the user
+        /// leaves.
+        /// </summary>
+        protected override void OnNavigatedFrom(Windows.UI.Xaml.Navigation.NavigationEventArgs e)
+        {
+            Update.Dispose();
+        }
+
         private async void UpdateHistoric(object state)
         {
             await Dispatcher.RunAsync(Windows.UI.Core.CoreDispatcherPriority.Normal, RefreshItems);

@@ -111,9 +111,8 @@ namespace SydaBex.Page
         {
             // The tile edge is a tenth of the control height.
             var dis = ((int) sender.Size.Height / 10);
-            var index = 0;
-            // This keeps the cells within NbCell of the centre on both axes. The loops below read
-            // them by position through index.
+            // This keeps the cells within NbCell of the centre on both axes. The loops below find
+            // each tile's cell by its coordinates, so a tile past the map's edge finds none.
             var tmpPoitn = Data.Cells.Where(c => c.Y <= this.CurrentY + this.NbCell && c.Y >= this.CurrentY + -this.NbCell &&
                                         c.X <= this.CurrentX + this.NbCell && c.X >= this.CurrentX + -this.NbCell).Select(item => new Point(item.X, item.Y)).ToList();
             // The loops cover 2*NbCell+1 tiles per side, which is 9x9 for NbCell = 4.
@@ -121,20 +120,21 @@ namespace SydaBex.Page
             {
                 for (var i = -NbCell; i < NbCell + 1; i++)
                 {
-                    // Any exception while drawing a tile, including textures not yet loaded by the
-                    // async resource handler, skips only that tile. index still advances.
+                    // Any exception while drawing a tile, including a tile past the map's edge or
+                    // textures not yet loaded by the async resource handler, skips only that tile.
                     try
                     {
+                        var point = tmpPoitn.First(p => p.X == this.CurrentX + j && p.Y == this.CurrentY + i);
                        var Histo = 0d;
                         lock (Data.Historic)
                         {
                             // Both counts read the same locked snapshot. Histo is this tile's
-                            // share of all fights times 10000; for example, 3 of 1000 fights gives
-                            // 30.
-                            var count = Data.Historic.Where(h => h.GetType() == typeof(HistoryFight)).Count(h => (h as HistoryFight).Where.X == tmpPoitn[index].X && (h as HistoryFight).Where.Y == tmpPoitn[index].Y);
-                            Histo = count / (double) Data.Historic.Where(h => h.GetType() == typeof(HistoryFight)).Count() * 10000;
+                            // share of all fights times 10000, at most half a tile; for example, 3
+                            // of 1000 fights gives 30. With no fights at all it is 0.
+                            var count = Data.Historic.Where(h => h.GetType() == typeof(HistoryFight)).Count(h => (h as HistoryFight).Where.X == point.X && (h as HistoryFight).Where.Y == point.Y);
+                            Histo = Math.Min(count / (double) Math.Max(Data.Historic.Where(h => h.GetType() == typeof(HistoryFight)).Count(), 1) * 10000, dis / 2d);
                         }
-                        CurentCell = Data.Cells.FirstOrDefault(c => c.X == tmpPoitn[index].X && c.Y == tmpPoitn[index].Y);
+                        CurentCell = Data.Cells.FirstOrDefault(c => c.X == point.X && c.Y == point.Y);
                         var width = (int) sender.Size.Width;
                         var height = (int) sender.Size.Height;
                         // j steps along X to the right and i steps along Y upward on screen,
@@ -146,11 +146,12 @@ namespace SydaBex.Page
                                 dis, dis),
                             new Rect(new Point(25, 25), new Size(25, 25)));
                         args.DrawingSession.DrawText(
-                            $"{tmpPoitn[index].X}, {tmpPoitn[index].Y}",
+                            $"{point.X}, {point.Y}",
                             new System.Numerics.Vector2((width / 2) + (j * dis) - dis,
                                 (height / 2) - (i * dis) - dis), Colors.Black);
                         // Histo serves as both the offset and the size of the circle, so busier
-                        // tiles get a bigger circle placed further from the tile corner.
+                        // tiles get a bigger circle placed further from the tile corner, and the
+                        // busiest fill their tile.
                         args.DrawingSession.FillEllipse((width / 2) + (j * dis) - dis + (int)Histo, (height / 2) - (i * dis) - dis + (int)Histo, (float) Histo, (float) Histo, Colors.Red);
                         // The marker is drawn only for players who are online.
                         if (Data.Players.Any(p => p.CurrentCell.X == CurentCell.X && CurentCell.Y == p.CurrentCell.Y && p.Online))
@@ -166,7 +167,6 @@ namespace SydaBex.Page
                     {
                         // ignored
                     }
-                    index++;
                 }
             }
         }
@@ -203,12 +203,14 @@ namespace SydaBex.Page
         private async void Canvas_OnCreateResources(CanvasAnimatedControl sender, Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs args)
         {
             
-            TexturesRegions = new Dictionary<Regions, ICanvasImage>();
-            TexturesRegions.Add(Regions.Desert, await CanvasBitmap.LoadAsync(Canvas, "Assets/img/Texture/desert.png"));
-            TexturesRegions.Add(Regions.Forest, await CanvasBitmap.LoadAsync(Canvas, "Assets/img/Texture/forest.png"));
-            TexturesRegions.Add(Regions.Snow, await CanvasBitmap.LoadAsync(Canvas, "Assets/img/Texture/snow.png"));
-            TexturesRegions.Add(Regions.Plaine, await CanvasBitmap.LoadAsync(Canvas, "Assets/img/Texture/plaine.png"));
-            
+            // The textures are loaded into a new dictionary that the draw loop only sees once it
+            // is full, so the game loop thread never reads it while it changes.
+            var textures = new Dictionary<Regions, ICanvasImage>();
+            textures.Add(Regions.Desert, await CanvasBitmap.LoadAsync(Canvas, "Assets/img/Texture/desert.png"));
+            textures.Add(Regions.Forest, await CanvasBitmap.LoadAsync(Canvas, "Assets/img/Texture/forest.png"));
+            textures.Add(Regions.Snow, await CanvasBitmap.LoadAsync(Canvas, "Assets/img/Texture/snow.png"));
+            textures.Add(Regions.Plaine, await CanvasBitmap.LoadAsync(Canvas, "Assets/img/Texture/plaine.png"));
+            TexturesRegions = textures;
             MeTexture = await CanvasBitmap.LoadAsync(Canvas, "Assets/img/Texture/moi.png");
 
 

@@ -28,12 +28,12 @@ namespace SydaBex.Page
             set
             {
                 _searchMonster = value;
-                // Only monsters whose name equals the typed text, ignoring case, are kept, while
-                // the suggestions match on any part of the name. Empty text puts back the shared
-                // Data.Monsters collection itself, not a copy.
+                // Monsters whose name contains the typed text, ignoring case, are kept, as the
+                // suggestions do. Empty text puts back the shared Data.Monsters collection itself,
+                // not a copy.
                 Monsters = (value != string.Empty)
                     ? new ObservableCollection<Monster>(Data.Monsters.Where(
-                        p=>p.Name.ToLower() == value.ToLower()))
+                        p=>p.Name.ToLower().Contains(value.ToLower())))
                     : Data.Monsters;
                 // Monsters raises no change of its own, so the grid only sees the new list through
                 // this call.

@@ -30,6 +30,7 @@ namespace SydaBex.Page
             {
                 _player = value;
                 OnPropertyChanged();
+                OnPropertyChanged(nameof(ItemHistory));
             }
         }
 
