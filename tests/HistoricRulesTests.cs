@@ -63,13 +63,14 @@ namespace Tests
         }
 
         [Fact]
-        public void NumberOfConnectionPerDateKeepsTheLastNinetyDaysByDay()
+        public void NumberOfConnectionPerDateKeepsTheLastNinetyDaysByDayInDateOrder()
         {
             var player = World.Player(1, false);
             var twoDaysAgo = DateTime.Now.AddDays(-2);
             var tenDaysAgo = DateTime.Now.AddDays(-10);
             World.Set(new[] { player },
                 World.Connection(player, twoDaysAgo, TimeSpan.FromHours(1)),
+                null,
                 World.Connection(player, tenDaysAgo, TimeSpan.FromHours(1)),
                 World.Connection(player, twoDaysAgo, TimeSpan.FromHours(2)),
                 World.Connection(player, DateTime.Now.AddDays(-100), TimeSpan.FromHours(1)),
@@ -78,7 +79,7 @@ namespace Tests
 
             var chart = HistoricRules.NumberOfConnectionPerDate();
 
-            Assert.Equal(new[] { ($"{twoDaysAgo.Day}/{twoDaysAgo.Month}", 2), ($"{tenDaysAgo.Day}/{tenDaysAgo.Month}", 1) },
+            Assert.Equal(new[] { ($"{tenDaysAgo.Day}/{tenDaysAgo.Month}", 1), ($"{twoDaysAgo.Day}/{twoDaysAgo.Month}", 2) },
                 chart.Select(c => (c.Date, c.NbUserLogin)));
         }
 

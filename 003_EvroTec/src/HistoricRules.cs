@@ -60,19 +60,18 @@ namespace EvroTec
                 // The value is drawn between the online count and that count plus 30. After that
                 // it stays fixed.
                 if (tmpConnect == 0) { tmpConnect = Data.RandomNumber(Data.Players.Count(p => p.Online == true), (Data.Players.Count(p => p.Online == true) + 30)); }
-                // Today's connections are matched on month and day only, so the same date in any
-                // year counts too. Players online now are added on top.
+                // Today's connections are those dated today. Players online now are added on top.
                 return new Tuple<string, double>(
                     string.Format("{0}/{1}"
                         , (
                             Data.Players.Count(p => p.Online == true) +
                             Data.Historic.Where(p => p != null && p.GetType() == typeof(HistoryConnection))
-                            .Where(h => h.Date.Date.Month == DateTime.Today.Month && h.Date.Date.Day == DateTime.Now.Day).Count())
+                            .Where(h => h.Date.Date == DateTime.Today).Count())
                         , tmpConnect),
                     //Nombre de connexion aujourd'hui (ordi avec + compte)
                     (double)(
                     Data.Historic.Where(p => p != null && p.GetType() == typeof(HistoryConnection))
-                    .Where(h => h.Date.Date.Month == DateTime.Today.Month && h.Date.Date.Day == DateTime.Now.Day).Count()
+                    .Where(h => h.Date.Date == DateTime.Today).Count()
                     + Data.Players.Count(p => p.Online == true)) / tmpConnect);
             }
             catch (Exception) { }
@@ -98,10 +97,11 @@ namespace EvroTec
         public static ObservableCollection<HistoryChart> NumberOfConnectionPerDate()
         {
             ObservableCollection<HistoryChart> tmp = new ObservableCollection<HistoryChart>();
-            Data.Historic.ToList().Sort((x, y) => DateTime.Compare(x.Date, y.Date));
-            // Only connections from the last 90 days up to now are kept. They are grouped by a
-            // "day/month" key, so the order of the groups follows the order the items are read in.
-            foreach (var item in Data.Historic.Where(p => p != null && p.GetType() == typeof(HistoryConnection)).Where(p => p.Date > DateTime.Now.AddDays(-90) && p.Date < DateTime.Now))
+            var sorted = Data.Historic.Where(p => p != null).ToList();
+            sorted.Sort((x, y) => DateTime.Compare(x.Date, y.Date));
+            // Only connections from the last 90 days up to now are kept. They are read in date
+            // order and grouped by a "day/month" key, so the groups follow the dates.
+            foreach (var item in sorted.Where(p => p.GetType() == typeof(HistoryConnection)).Where(p => p.Date > DateTime.Now.AddDays(-90) && p.Date < DateTime.Now))
             {
                 HistoryConnection connection = (HistoryConnection)item;
                 // When this key has already been seen, its counter is incremented instead of
@@ -132,7 +132,7 @@ namespace EvroTec
                 // counted.
                 lock (Data.Players)
                 {
-                    var tmp = Data.Players.Select(player => Data.Historic.Count(h => h.GetType() == typeof(HistoryFight) && player.Id == h.Player.Id)).ToList();
+                    var tmp = Data.Players.Select(player => Data.Historic.Count(h => h != null && h.GetType() == typeof(HistoryFight) && player.Id == h.Player.Id)).ToList();
                     // Players with no fights are dropped so they do not pull the average down.
                     tmp.RemoveAll(a => a == 0);
                     return (int)tmp.Average();
