@@ -34,8 +34,11 @@ namespace LANRITRA
             string path = "Assets\\Xml\\player.xml";
             StorageFolder sampleFile = Package.Current.InstalledLocation;
             StorageFile storageFile = await sampleFile.GetFileAsync(path);
-            var stream = await storageFile.OpenStreamForReadAsync();
-            XDocument doc = XDocument.Load(stream);
+            XDocument doc;
+            using (var stream = await storageFile.OpenStreamForReadAsync())
+            {
+                doc = XDocument.Load(stream);
+            }
 
             Objects = new ObservableCollection<Model.Object>();
             Players = new ObservableCollection<Player>();
@@ -142,10 +145,8 @@ namespace LANRITRA
 
 
             Historic = new ObservableCollection<History>();
-            // The bound is drawn again on every test of the condition, so the loop runs at least
-            // 500 times and ends at the first pass whose fresh draw is not above i. The count is
-            // not a single uniform pick between 500 and 1499.
-            for (int i = 0; i < Data.RandomNumber(500, 1500); i++)
+            // The count of connections is drawn once, between 500 and 1499.
+            for (int i = 0, count = Data.RandomNumber(500, 1500); i < count; i++)
             {
                 DateTime test = RandomDate();
                 Historic.Add(new HistoryConnection(test, test.AddHours(new Random().Next(10)).AddMinutes(new Random().Next(60)), Players.ElementAt(new Random().Next(Players.Count))));
@@ -156,7 +157,7 @@ namespace LANRITRA
             sortedHistoric.Sort((p, e) => p.Date.CompareTo(e.Date));
             Historic = new ObservableCollection<History>(sortedHistoric);
 
-            for (int i = 0; i < Data.RandomNumber(500, 700); i++)
+            for (int i = 0, count = Data.RandomNumber(500, 700); i < count; i++)
             {
                 AddFight();
             }
