@@ -152,7 +152,7 @@ namespace SydaBex.Page
             var item = CurrentPlayer.Inventory.FirstOrDefault(p => p.TypeObject == CurrentObjectDrag.TypeObject);
             if (item == null)
             {
-                item = new Object(CurrentObjectDrag.ID, CurrentObjectDrag.HPRestoreValue, CurrentObjectDrag.Name, CurrentObjectDrag.AttackStrenghtBoost, CurrentObjectDrag.DefenseBoost, CurrentObjectDrag.Skin, CurrentObjectDrag.TypeObject);
+                item = new Object(0, 0, null, 0, 0, null, CurrentObjectDrag.TypeObject);
                 CurrentPlayer.Inventory.Add(item);
             }
 

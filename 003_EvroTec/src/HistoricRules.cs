@@ -97,11 +97,11 @@ namespace EvroTec
         public static ObservableCollection<HistoryChart> NumberOfConnectionPerDate()
         {
             ObservableCollection<HistoryChart> tmp = new ObservableCollection<HistoryChart>();
-            var sorted = Data.Historic.Where(p => p != null).ToList();
+            var sorted = Data.Historic.Where(p => p != null && p.GetType() == typeof(HistoryConnection)).ToList();
             sorted.Sort((x, y) => DateTime.Compare(x.Date, y.Date));
             // Only connections from the last 90 days up to now are kept. They are read in date
             // order and grouped by a "day/month" key, so the groups follow the dates.
-            foreach (var item in sorted.Where(p => p.GetType() == typeof(HistoryConnection)).Where(p => p.Date > DateTime.Now.AddDays(-90) && p.Date < DateTime.Now))
+            foreach (var item in sorted.Where(p => p.Date > DateTime.Now.AddDays(-90) && p.Date < DateTime.Now))
             {
                 HistoryConnection connection = (HistoryConnection)item;
                 // When this key has already been seen, its counter is incremented instead of
