@@ -32,8 +32,8 @@ namespace LANRITRA
             // Setting FirstDate to today makes the first RandomDate call move it to the base date.
             FirstDate = DateTime.Now;
             string path = "Assets\\Xml\\player.xml";
-            StorageFolder sampleFile = Package.Current.InstalledLocation;
-            StorageFile storageFile = await sampleFile.GetFileAsync(path);
+            StorageFolder installedFolder = Package.Current.InstalledLocation;
+            StorageFile storageFile = await installedFolder.GetFileAsync(path);
             XDocument doc;
             using (var stream = await storageFile.OpenStreamForReadAsync())
             {
@@ -148,8 +148,8 @@ namespace LANRITRA
             // The count of connections is drawn once, between 500 and 1499.
             for (int i = 0, count = Data.RandomNumber(500, 1500); i < count; i++)
             {
-                DateTime test = RandomDate();
-                Historic.Add(new HistoryConnection(test, test.AddHours(new Random().Next(10)).AddMinutes(new Random().Next(60)), Players.ElementAt(new Random().Next(Players.Count))));
+                DateTime date = RandomDate();
+                Historic.Add(new HistoryConnection(date, date.AddHours(new Random().Next(10)).AddMinutes(new Random().Next(60)), Players.ElementAt(new Random().Next(Players.Count))));
             }
             // The connections are sorted by date and the collection is rebuilt. The fights added
             // below are appended afterwards and are not sorted.
@@ -162,11 +162,11 @@ namespace LANRITRA
                 AddFight();
             }
 
-            foreach (Player play in Players)
+            foreach (Player player in Players)
             {
                 // This replaces the online flag read from the XML, giving each player about a 30%
                 // chance to be online.
-                play.Online = Data.RandomToBool(30);
+                player.Online = Data.RandomToBool(30);
             }
         }
 
@@ -198,12 +198,12 @@ namespace LANRITRA
 
         public static void AddConnection()
         {
-            DateTime dates = RandomDate();
+            DateTime date = RandomDate();
             // The lock is taken on the current Historic instance, and GenerateValues assigns a new
             // one.
             lock (Historic)
             {
-                Historic.Add(new HistoryConnection(dates, dates.AddHours(RandomNumberOnlyVal(2)).AddMinutes(RandomNumberOnlyVal(2)), Players.ElementAt(RandomNumberOnlyVal(Players.Count))));
+                Historic.Add(new HistoryConnection(date, date.AddHours(RandomNumberOnlyVal(2)).AddMinutes(RandomNumberOnlyVal(2)), Players.ElementAt(RandomNumberOnlyVal(Players.Count))));
             }
         }
 
@@ -222,12 +222,12 @@ namespace LANRITRA
 
         public static void AddFight()
         {
-            DateTime dates = RandomDate();
+            DateTime date = RandomDate();
             lock (Historic)
             {
                 // X and Y come from two independent random cells, so the point can mix coordinates
                 // of different cells. Each coordinate stays within -19..19.
-                Historic.Add(new HistoryFight(dates, Monsters[RandomNumberOnlyVal(Monsters.Count)], Players.ElementAt(RandomNumberOnlyVal(Players.Count)), RandomToBool(80), new Point(Cells.ElementAt(RandomNumberOnlyVal(Cells.Count)).X, Cells.ElementAt(RandomNumberOnlyVal(Cells.Count)).Y)));
+                Historic.Add(new HistoryFight(date, Monsters[RandomNumberOnlyVal(Monsters.Count)], Players.ElementAt(RandomNumberOnlyVal(Players.Count)), RandomToBool(80), new Point(Cells.ElementAt(RandomNumberOnlyVal(Cells.Count)).X, Cells.ElementAt(RandomNumberOnlyVal(Cells.Count)).Y)));
             }
         }
         /// <summary>
