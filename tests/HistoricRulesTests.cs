@@ -42,14 +42,14 @@ namespace Tests
                 World.Connection(online, DateTime.Today.AddHours(2), TimeSpan.FromHours(1)),
                 World.Connection(offline, DateTime.Today.AddDays(-1), TimeSpan.FromHours(1)),
                 World.Fight(offline, true));
-            HistoricRules.tmpConnect = 0;
+            HistoricRules.ConnectTotal = 0;
 
             var connect = HistoricRules.ConnectToday();
 
             // The total is drawn once, between the online count and that count plus 30.
-            Assert.InRange(HistoricRules.tmpConnect, 2, 31);
-            Assert.Equal($"4/{HistoricRules.tmpConnect}", connect.Item1);
-            Assert.Equal(4.0 / HistoricRules.tmpConnect, connect.Item2);
+            Assert.InRange(HistoricRules.ConnectTotal, 2, 31);
+            Assert.Equal($"4/{HistoricRules.ConnectTotal}", connect.Item1);
+            Assert.Equal(4.0 / HistoricRules.ConnectTotal, connect.Item2);
         }
 
         [Fact]

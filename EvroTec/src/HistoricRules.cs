@@ -19,7 +19,7 @@ namespace EvroTec
         /// The connection total used by ConnectToday. Zero means it has not been picked yet. It is
         /// picked once and then reused until something resets it to 0.
         /// </summary>
-        public static int tmpConnect = 0;
+        public static int ConnectTotal = 0;
 
         #endregion
 
@@ -59,7 +59,7 @@ namespace EvroTec
             {
                 // The value is drawn between the online count and that count plus 30. After that
                 // it stays fixed.
-                if (tmpConnect == 0) { tmpConnect = Data.RandomNumber(Data.Players.Count(p => p.Online == true), (Data.Players.Count(p => p.Online == true) + 30)); }
+                if (ConnectTotal == 0) { ConnectTotal = Data.RandomNumber(Data.Players.Count(p => p.Online == true), (Data.Players.Count(p => p.Online == true) + 30)); }
                 // Today's connections are those dated today. Players online now are added on top.
                 return new Tuple<string, double>(
                     string.Format("{0}/{1}"
@@ -67,12 +67,12 @@ namespace EvroTec
                             Data.Players.Count(p => p.Online == true) +
                             Data.Historic.Where(p => p != null && p.GetType() == typeof(HistoryConnection))
                             .Where(h => h.Date.Date == DateTime.Today).Count())
-                        , tmpConnect),
+                        , ConnectTotal),
                     //Nombre de connexion aujourd'hui (ordi avec + compte)
                     (double)(
                     Data.Historic.Where(p => p != null && p.GetType() == typeof(HistoryConnection))
                     .Where(h => h.Date.Date == DateTime.Today).Count()
-                    + Data.Players.Count(p => p.Online == true)) / tmpConnect);
+                    + Data.Players.Count(p => p.Online == true)) / ConnectTotal);
             }
             catch (Exception) { }
 
@@ -81,22 +81,22 @@ namespace EvroTec
 
         public static string Playtime()
         {
-            double tmp = 0;
+            double seconds = 0;
             try
             {
                 // Summed durations use DeconnectionDateTime minus Date for each connection. If a
                 // failure stops the loop early, the partial sum is still formatted.
-                Data.Historic.ToList().Where(p => p != null && p.GetType() == typeof(HistoryConnection)).ToList().ForEach(h => tmp = tmp + (((HistoryConnection)h).DeconnectionDateTime - ((HistoryConnection)h).Date).TotalSeconds);
+                Data.Historic.ToList().Where(p => p != null && p.GetType() == typeof(HistoryConnection)).ToList().ForEach(h => seconds = seconds + (((HistoryConnection)h).DeconnectionDateTime - ((HistoryConnection)h).Date).TotalSeconds);
             }
             catch (Exception)
             { }
-            return Util.SecondToString(tmp);
+            return Util.SecondToString(seconds);
 
         }
 
         public static ObservableCollection<HistoryChart> NumberOfConnectionPerDate()
         {
-            ObservableCollection<HistoryChart> tmp = new ObservableCollection<HistoryChart>();
+            ObservableCollection<HistoryChart> chart = new ObservableCollection<HistoryChart>();
             var sorted = Data.Historic.Where(p => p != null && p.GetType() == typeof(HistoryConnection)).ToList();
             sorted.Sort((x, y) => DateTime.Compare(x.Date, y.Date));
             // Only connections from the last 90 days up to now are kept. They are read in date
@@ -106,17 +106,17 @@ namespace EvroTec
                 HistoryConnection connection = (HistoryConnection)item;
                 // When this key has already been seen, its counter is incremented instead of
                 // adding a second entry.
-                if (tmp.Count(t => t.Date == $"{connection.Date.Day}/{connection.Date.Month}") != 0)
+                if (chart.Count(t => t.Date == $"{connection.Date.Day}/{connection.Date.Month}") != 0)
                 {
-                    var t = tmp.FirstOrDefault(p => p.Date == $"{connection.Date.Day}/{connection.Date.Month}");
+                    var t = chart.FirstOrDefault(p => p.Date == $"{connection.Date.Day}/{connection.Date.Month}");
                     t.NbUserLogin += 1;
                     continue;
                 }
-                tmp.Add(new HistoryChart($"{connection.Date.Day}/{connection.Date.Month}", 1));
+                chart.Add(new HistoryChart($"{connection.Date.Day}/{connection.Date.Month}", 1));
 
             }
 
-            return new ObservableCollection<HistoryChart>(tmp.ToList());
+            return chart;
         }
 
 
@@ -132,10 +132,10 @@ namespace EvroTec
                 // counted.
                 lock (Data.Players)
                 {
-                    var tmp = Data.Players.Select(player => Data.Historic.Count(h => h != null && h.GetType() == typeof(HistoryFight) && player.Id == h.Player.Id)).ToList();
+                    var fightCounts = Data.Players.Select(player => Data.Historic.Count(h => h != null && h.GetType() == typeof(HistoryFight) && player.Id == h.Player.Id)).ToList();
                     // Players with no fights are dropped so they do not pull the average down.
-                    tmp.RemoveAll(a => a == 0);
-                    return (int)tmp.Average();
+                    fightCounts.RemoveAll(a => a == 0);
+                    return (int)fightCounts.Average();
                 }
             }
             catch (Exception)

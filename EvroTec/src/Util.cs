@@ -39,14 +39,14 @@ namespace EvroTec
         /// <summary>
         /// Seconds are dropped. Example: 90061 seconds gives "01j:01h:01m".
         /// </summary>
-        public static string SecondToString(double seconde)
+        public static string SecondToString(double seconds)
         {
-            TimeSpan TS = TimeSpan.FromSeconds(
-              seconde);
+            TimeSpan timeSpan = TimeSpan.FromSeconds(
+              seconds);
             return string.Format("{0:D2}j:{1:D2}h:{2:D2}m",
-                TS.Days,
-                TS.Hours,
-                TS.Minutes);
+                timeSpan.Days,
+                timeSpan.Hours,
+                timeSpan.Minutes);
         }
     }
 }
