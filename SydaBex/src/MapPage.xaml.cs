@@ -110,10 +110,10 @@ namespace SydaBex.Page
         private void Canvas_Draw(ICanvasAnimatedControl sender, CanvasAnimatedDrawEventArgs args)
         {
             // The tile edge is a tenth of the control height.
-            var dis = ((int) sender.Size.Height / 10);
+            var tileSize = ((int) sender.Size.Height / 10);
             // This keeps the cells within NbCell of the centre on both axes. The loops below find
             // each tile's cell by its coordinates, so a tile past the map's edge finds none.
-            var tmpPoitn = Data.Cells.Where(c => c.Y <= this.CurrentY + this.NbCell && c.Y >= this.CurrentY + -this.NbCell &&
+            var visiblePoints = Data.Cells.Where(c => c.Y <= this.CurrentY + this.NbCell && c.Y >= this.CurrentY + -this.NbCell &&
                                         c.X <= this.CurrentX + this.NbCell && c.X >= this.CurrentX + -this.NbCell).Select(item => new Point(item.X, item.Y)).ToList();
             // The loops cover 2*NbCell+1 tiles per side, which is 9x9 for NbCell = 4.
             for (var j = -NbCell; j < NbCell + 1; j++)
@@ -124,42 +124,42 @@ namespace SydaBex.Page
                     // textures not yet loaded by the async resource handler, skips only that tile.
                     try
                     {
-                        var point = tmpPoitn.First(p => p.X == this.CurrentX + j && p.Y == this.CurrentY + i);
-                       var Histo = 0d;
+                        var point = visiblePoints.First(p => p.X == this.CurrentX + j && p.Y == this.CurrentY + i);
+                       var circleSize = 0d;
                         lock (Data.Historic)
                         {
-                            // Both counts read the same locked snapshot. Histo is this tile's
+                            // Both counts read the same locked snapshot. circleSize is this tile's
                             // share of all fights times 10000, at most half a tile; for example, 3
                             // of 1000 fights gives 30. With no fights at all it is 0.
                             var count = Data.Historic.Where(h => h.GetType() == typeof(HistoryFight)).Count(h => (h as HistoryFight).Where.X == point.X && (h as HistoryFight).Where.Y == point.Y);
-                            Histo = Math.Min(count / (double) Math.Max(Data.Historic.Where(h => h.GetType() == typeof(HistoryFight)).Count(), 1) * 10000, dis / 2d);
+                            circleSize = Math.Min(count / (double) Math.Max(Data.Historic.Where(h => h.GetType() == typeof(HistoryFight)).Count(), 1) * 10000, tileSize / 2d);
                         }
                         CurentCell = Data.Cells.FirstOrDefault(c => c.X == point.X && c.Y == point.Y);
                         var width = (int) sender.Size.Width;
                         var height = (int) sender.Size.Height;
                         // j steps along X to the right and i steps along Y upward on screen,
-                        // matching North adding to CurrentY. With a height of 600, dis is 60 and
-                        // tile (0,0) sits at (width/2 - 60, 240).
+                        // matching North adding to CurrentY. With a height of 600, tileSize is 60
+                        // and tile (0,0) sits at (width/2 - 60, 240).
                         args.DrawingSession.DrawImage(TexturesRegions[CurentCell.Regions],
-                            new Rect((width / 2) + (j * dis) - dis,
-                                (height / 2) - (i * dis) - dis,
-                                dis, dis),
+                            new Rect((width / 2) + (j * tileSize) - tileSize,
+                                (height / 2) - (i * tileSize) - tileSize,
+                                tileSize, tileSize),
                             new Rect(new Point(25, 25), new Size(25, 25)));
                         args.DrawingSession.DrawText(
                             $"{point.X}, {point.Y}",
-                            new System.Numerics.Vector2((width / 2) + (j * dis) - dis,
-                                (height / 2) - (i * dis) - dis), Colors.Black);
-                        // Histo serves as both the offset and the size of the circle, so busier
-                        // tiles get a bigger circle placed further from the tile corner, and the
-                        // busiest fill their tile.
-                        args.DrawingSession.FillEllipse((width / 2) + (j * dis) - dis + (int)Histo, (height / 2) - (i * dis) - dis + (int)Histo, (float) Histo, (float) Histo, Colors.Red);
+                            new System.Numerics.Vector2((width / 2) + (j * tileSize) - tileSize,
+                                (height / 2) - (i * tileSize) - tileSize), Colors.Black);
+                        // circleSize serves as both the offset and the size of the circle, so
+                        // busier tiles get a bigger circle placed further from the tile corner, and
+                        // the busiest fill their tile.
+                        args.DrawingSession.FillEllipse((width / 2) + (j * tileSize) - tileSize + (int)circleSize, (height / 2) - (i * tileSize) - tileSize + (int)circleSize, (float) circleSize, (float) circleSize, Colors.Red);
                         // The marker is drawn only for players who are online.
                         if (Data.Players.Any(p => p.CurrentCell.X == CurentCell.X && CurentCell.Y == p.CurrentCell.Y && p.Online))
                         {
                             args.DrawingSession.DrawImage(MeTexture,
-                                new Rect((width / 2) + (j * dis) - dis,
-                                    (height / 2) - (i * dis) - dis,
-                                    dis, dis),
+                                new Rect((width / 2) + (j * tileSize) - tileSize,
+                                    (height / 2) - (i * tileSize) - tileSize,
+                                    tileSize, tileSize),
                                 new Rect(new Point(0, 0), new Size(60, 60)));
                         }
                     }
@@ -189,7 +189,7 @@ namespace SydaBex.Page
                     this.CurrentY += 1;
                     break;
                 case Direction.South:
-                    this.CurrentY -= 1;;
+                    this.CurrentY -= 1;
                     break;
                 default:
                     // Only values outside the four enum members reach this line.
