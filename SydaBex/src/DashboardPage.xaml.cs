@@ -64,7 +64,7 @@ namespace SydaBex.Page
                 // The due time of 0 fires the first tick at once, then every 1200 ms on a
                 // thread-pool thread rather than the UI thread. The field keeps the timer
                 // referenced so it is not collected while the page lives.
-                _theTimer = new Timer(new TimerCallback(Change), null, 0, 1200);
+                _timer = new Timer(new TimerCallback(Change), null, 0, 1200);
             }
             catch (Exception e)
             {
@@ -174,7 +174,7 @@ namespace SydaBex.Page
             }
         }
 
-        private Timer _theTimer = null;
+        private Timer _timer = null;
         private double _progress = 0;
 
         /// <summary>
@@ -183,7 +183,7 @@ namespace SydaBex.Page
         /// </summary>
         protected override void OnNavigatedFrom(Windows.UI.Xaml.Navigation.NavigationEventArgs e)
         {
-            _theTimer?.Dispose();
+            _timer?.Dispose();
         }
 
         /// <summary>

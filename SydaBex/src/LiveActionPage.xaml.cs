@@ -48,19 +48,19 @@ namespace SydaBex.Page
         {
             try
             {
-                ObservableCollection<History> xx = new ObservableCollection<History>();
+                ObservableCollection<History> items = new ObservableCollection<History>();
                 int i = 0;
-                foreach (History monster in Historic)
+                foreach (History entry in Historic)
                 {
                     // Keeps the last fifty by position: 120 entries keep indices 70 to 119; fifty
                     // or fewer keep all.
                     if (i >= Historic.Count - 50)
                     {
-                        xx.Add(monster);
+                        items.Add(entry);
                     }
                     i++;
                 }
-                Item = xx;
+                Item = items;
                 // Item's setter raises nothing, so the OneWay binding sees the new collection only
                 // after this call.
                 OnPropertyChanged(nameof(Item));

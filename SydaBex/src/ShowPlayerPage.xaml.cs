@@ -67,17 +67,17 @@ namespace SydaBex.Page
 
         private async void Edit_Button_Click(object sender, RoutedEventArgs e)
         {
-            var m = new EditPlayerContentDialog();
+            var dialog = new EditPlayerContentDialog();
             // The dialog edits a copy, so cancelling leaves the shown Player untouched.
-            m.Player = new Player(Player.Id, Player.FirstName, Player.LastName, Player.Gender,
+            dialog.Player = new Player(Player.Id, Player.FirstName, Player.LastName, Player.Gender,
                 Player.Mail, Player.Ip, Player.Password, Player.Online, Player.Inventory, Player.CurrentCell);
             // For example, a 900×1500 page gives a minimum of 300×300.
-            m.MinHeight = ActualHeight/3;
-            m.MinWidth = ActualWidth/5;
-            var result = await m.ShowAsync();
+            dialog.MinHeight = ActualHeight/3;
+            dialog.MinWidth = ActualWidth/5;
+            var result = await dialog.ShowAsync();
             if (result == ContentDialogResult.Primary)
             {
-                Player = m.Player;
+                Player = dialog.Player;
                 // Expects Data.Players to hold an entry with this Id. Only the six edited fields
                 // are copied to it, so its Online, Inventory and CurrentCell stay as they were.
                 var player = Data.Players.FirstOrDefault(o => o.Id == Player.Id);
@@ -87,7 +87,6 @@ namespace SydaBex.Page
                 player.Ip = Player.Ip;
                 player.LastName = Player.LastName;
                 player.Password = Player.Password;
-                player = null;
             }
         }
 
