@@ -61,7 +61,7 @@ namespace SydaBex.Page
             this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
         #endregion
-        #region Pour la barre de recherche de l'objet
+        #region Pour la barre de recherche du monstre
         private void AutoSuggestBox_OnTextChanged(AutoSuggestBox sender, AutoSuggestBoxTextChangedEventArgs args)
         {
             // Suggestions are rebuilt from every monster each time the text changes, matching the
@@ -74,12 +74,12 @@ namespace SydaBex.Page
 
         #endregion
 
-        private void PlayerGridView_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
+        private void MonsterGridView_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             // SelectedItem is null when nothing is selected, and that null goes to ShowMonsterPage
             // as is.
-            Monster o = ((GridView) sender).SelectedItem as Monster;
-            Frame.Navigate(typeof(ShowMonsterPage), o);
+            Monster monster = ((GridView) sender).SelectedItem as Monster;
+            Frame.Navigate(typeof(ShowMonsterPage), monster);
         }
     }
 }

@@ -72,12 +72,12 @@ namespace SydaBex.Page
 
         #endregion
 
-        private void PlayerGridView_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
+        private void ObjectGridView_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             // SelectedItem is null when nothing is selected, and that null is passed to
             // ShowObjectPage unchanged.
-            LANRITRA.Model.Object o = ((GridView) sender).SelectedItem as LANRITRA.Model.Object;
-            Frame.Navigate(typeof(ShowObjectPage), o);
+            LANRITRA.Model.Object obj = ((GridView) sender).SelectedItem as LANRITRA.Model.Object;
+            Frame.Navigate(typeof(ShowObjectPage), obj);
 
         }
     }

@@ -62,14 +62,14 @@ namespace SydaBex.Page
         private void PlayerGridView_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             // A null selection is passed to ShowPlayerPage as is.
-            Player p = ((GridView) sender).SelectedItem as Player;
-            Frame.Navigate(typeof(ShowPlayerPage), p);
+            Player player = ((GridView) sender).SelectedItem as Player;
+            Frame.Navigate(typeof(ShowPlayerPage), player);
 
         }
 
         #endregion
 
-        #region Pour la barre de recherche de l'objet
+        #region Pour la barre de recherche du joueur
         private void AutoSuggestBox_OnTextChanged(AutoSuggestBox sender, AutoSuggestBoxTextChangedEventArgs args)
         {
             // Suggestions use the same substring rule as the grid filter and are rebuilt from all
