@@ -11,11 +11,11 @@ namespace SydaBex.Page.ContentDialogPage
         public EditObjectContentDialog()
         {
             this.InitializeComponent();
-            // Items can only be added once InitializeComponent has created Sexe. TypeObject's
+            // Items can only be added once InitializeComponent has created Categorie. TypeObject's
             // declaration order is the order shown in the list.
             foreach (TypeObject type in System.Enum.GetValues(typeof(TypeObject)))
             {
-                this.Sexe.Items.Add(type);
+                this.Categorie.Items.Add(type);
             }
 
             // Only the panel binds to this dialog, so its Obj bindings follow whichever object is
