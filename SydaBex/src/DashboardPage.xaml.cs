@@ -64,7 +64,7 @@ namespace SydaBex.Page
                 // The due time of 0 fires the first tick at once, then every 1200 ms on a
                 // thread-pool thread rather than the UI thread. The field keeps the timer
                 // referenced so it is not collected while the page lives.
-                _timer = new Timer(new TimerCallback(Change), null, 0, 1200);
+                _timer = new Timer(Change, null, 0, 1200);
             }
             catch (Exception e)
             {
